@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Xml;
-using Plf.Norvano.WebCallout.Interface;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Core;
+using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
 namespace ScreenHandlers
 {
     /// <summary>
