@@ -22,10 +22,15 @@ namespace ScreenHandlers.Example
 
         public static int Main(string[] args)
         {
-            object callout = args.Length == 0 ? null : Assembly.Load("ScreenHandlers").CreateInstance("ScreenHandlers." + args[0]);
+            if (args.Length == 0)
+            {
+                Console.WriteLine("Usage: Example ClassName [ControlID EventName]");
+                return 1;
+            }
+            object callout = Assembly.Load("ScreenHandlers").CreateInstance("ScreenHandlers." + args[0]);
             if (!(callout is IIlboCallOut))
             {
-                Console.WriteLine("No screen callout named \"" + (args.Length == 0 ? "" : args[0]) + "\" in ScreenHandlers.");
+                Console.WriteLine("No screen callout named \"" + args[0] + "\" in ScreenHandlers.");
                 return 1;
             }
 
