@@ -1,10 +1,8 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
-using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Core;
 
