@@ -1511,7 +1511,7 @@ namespace ScreenHandlers
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("wcvwwcattacinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattacinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 
@@ -1587,7 +1587,7 @@ namespace ScreenHandlers
             }
             catch (System.Exception exx)
             {
-                FillMessageObject("wcvwwcattacinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattacinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
 

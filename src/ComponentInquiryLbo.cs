@@ -1213,10 +1213,8 @@ namespace ScreenHandlers
 			}  
 			catch(Exception ex)
 			{
-                // This hook belongs to PreProcess2, but it records the PreProcess1 label and code
-                // ILBO0011. Messages from it read as PreProcess1 failures.
-                FillMessageObject("wcvwwcattcompinq : PreProcess1()",
-                                                "ILBO0011",
+                FillMessageObject("wcvwwcattcompinq : PreProcess2()",
+                                                "ILBO0012",
                                                 ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
@@ -1287,10 +1285,8 @@ namespace ScreenHandlers
 			}  
 			catch(Exception ex)
 			{
-                // This hook belongs to PreProcess3, but it records the PreProcess1 label and code
-                // ILBO0011. Messages from it read as PreProcess1 failures.
-                FillMessageObject("wcvwwcattcompinq : PreProcess1()",
-                                                "ILBO0011",
+                FillMessageObject("wcvwwcattcompinq : PreProcess3()",
+                                                "ILBO0013",
                                                 ex.Message);
 				throw new Exception(ex.Message,ex);
 			}

@@ -955,7 +955,7 @@ namespace ScreenHandlers
             catch (Exception exx)
             {
                 
-                FillMessageObject("wcvwwcattdetinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattdetinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
             finally
@@ -1027,7 +1027,7 @@ namespace ScreenHandlers
             catch (Exception exx)
             {
                
-                FillMessageObject("wcvwwcattdetinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattdetinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
             finally

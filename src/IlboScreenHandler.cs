@@ -891,7 +891,7 @@ namespace ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("IlboScreenHandler : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -948,7 +948,7 @@ namespace ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("IlboScreenHandler : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -866,9 +866,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                // This hook reports itself under the PreProcess1 label and number ILBO0011, not
-                // PreProcess2 and ILBO0012.
-                FillMessageObject("InquiryScreen : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("InquiryScreen : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -925,9 +923,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                // This hook reports itself under the PreProcess1 label and number ILBO0011, not
-                // PreProcess3 and ILBO0013.
-                FillMessageObject("InquiryScreen : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("InquiryScreen : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

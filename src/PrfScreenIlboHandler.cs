@@ -950,7 +950,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                FillMessageObject("wcvwwcattfr1 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattfr1 : PreProcess2()", "ILBO0012", exx.Message);
                 // ADDED THE BELOW LINE TO THROW AN EXCEPTION
                 throw (new Exception(exx.Message, exx));
             }
@@ -1006,7 +1006,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                FillMessageObject("wcvwwcattfr1 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattfr1 : PreProcess3()", "ILBO0013", exx.Message);
                 // ADDED THE BELOW LINE TO THROW AN EXCEPTION
                 throw (new Exception(exx.Message, exx));
             }

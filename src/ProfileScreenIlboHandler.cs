@@ -1135,7 +1135,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                FillMessageObject("wcvwwcattfr2 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattfr2 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1204,7 +1204,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                FillMessageObject("wcvwwcattfr2 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattfr2 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

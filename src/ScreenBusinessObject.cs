@@ -904,7 +904,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
 			}
 			catch(System.Exception ex)
 			{
-			FillMessageObject("wcvwwcattcertinq : PreProcess1()", "ILBO0011", ex.Message);
+			FillMessageObject("wcvwwcattcertinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -959,7 +959,7 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
 			}
 			catch(System.Exception ex)
 			{
-				FillMessageObject("wcvwwcattcertinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("wcvwwcattcertinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}

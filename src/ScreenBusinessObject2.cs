@@ -862,7 +862,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenBusinessObject2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenBusinessObject2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -921,7 +921,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenBusinessObject2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenBusinessObject2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

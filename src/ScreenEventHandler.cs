@@ -693,7 +693,7 @@ namespace ScreenHandlers {
                 return true;
             }
             catch (Exception exx) {
-                FillMessageObject("wcvwwcattfacinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattfacinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -733,7 +733,7 @@ namespace ScreenHandlers {
                 return true;
             }
             catch (Exception exx) {
-                FillMessageObject("wcvwwcattfacinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattfacinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -880,8 +880,8 @@ namespace ScreenHandlers
 			}
 		}
 		/// <summary>
-		/// This hook reports its failures with the label and error number used by the PreProcess1
-		/// hooks.
+		/// This hook reports its failures with the label and error number used by the other
+		/// hooks of its PreProcess step.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
 		{
@@ -891,7 +891,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("wcvwwcattwhinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("wcvwwcattwhinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);				
 			}
 		}
@@ -936,8 +936,8 @@ namespace ScreenHandlers
 		}
 
 		/// <summary>
-		/// This hook reports its failures with the label and error number used by the PreProcess1
-		/// hooks.
+		/// This hook reports its failures with the label and error number used by the other
+		/// hooks of its PreProcess step.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
 		{
@@ -947,7 +947,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("wcvwwcattwhinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("wcvwwcattwhinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);				
 			}
 		}

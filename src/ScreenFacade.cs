@@ -817,8 +817,7 @@ namespace ScreenHandlers
         }
 
         /// <summary>
-        /// Its catch records under PreProcess1 with code ILBO0011, not PreProcess2 with ILBO0012,
-        /// so errors from this hook appear under the other name in the message list.
+        /// Its catch records under PreProcess2 with code ILBO0012, like the other PreProcess2 hooks.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
@@ -828,7 +827,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("wcvwwcattfacadlinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("wcvwwcattfacadlinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -873,8 +872,7 @@ namespace ScreenHandlers
         }
 
         /// <summary>
-        /// Its catch records under PreProcess1 with code ILBO0011, so errors from this hook carry
-        /// that name and code rather than PreProcess3's.
+        /// Its catch records under PreProcess3 with code ILBO0013, like the other PreProcess3 hooks.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
@@ -884,7 +882,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("wcvwwcattfacadlinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("wcvwwcattfacadlinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -821,7 +821,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("ScreenHookHandler : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("ScreenHookHandler : PreProcess2()", "ILBO0012", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }
@@ -871,7 +871,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("ScreenHookHandler : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("ScreenHookHandler : PreProcess3()", "ILBO0013", exx.Message);
                 throw (new Exception(exx.Message, exx));
             }
         }

@@ -1098,15 +1098,13 @@ namespace ScreenHandlers
         /// <returns>True (Execution Stops) False (Continue Execution)</returns>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
-            // This hook reports its failures under the PreProcess1 name and the code ILBO0011, not
-            // under PreProcess2.
             try
             {
                 return true;
             }
             catch (System.Exception exp)
             {
-                FillMessageObject("wcvwwcattacwuinq : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("wcvwwcattacwuinq : PreProcess2()", "ILBO0012", exp.Message);
                 throw new System.Exception(exp.Message, exp);
             }
         }
@@ -1169,15 +1167,13 @@ namespace ScreenHandlers
         /// <returns>True (Execution Stops) False (Continue Execution)</returns>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
-            // This hook also reports its failures under the PreProcess1 name and the code
-            // ILBO0011, not under PreProcess3.
             try
             {
                 return true;
             }
             catch (System.Exception exp)
             {
-                FillMessageObject("wcvwwcattacwuinq : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("wcvwwcattacwuinq : PreProcess3()", "ILBO0013", exp.Message);
                 throw new System.Exception(exp.Message, exp);
             }
         }

@@ -756,7 +756,7 @@ namespace ScreenHandlers
             { return true; }
             catch (Exception exc)
             {
-                FillMessageObject("wcvwwcattent : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("wcvwwcattent : PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -800,7 +800,7 @@ namespace ScreenHandlers
             { return true; }
             catch (Exception exc)
             {
-                FillMessageObject("wcvwwcattent : PreProcess1()", "ILBO0011", exc.Message);
+                FillMessageObject("wcvwwcattent : PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }

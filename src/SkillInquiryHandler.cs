@@ -853,8 +853,8 @@ namespace ScreenHandlers
         }
 
         /// <summary>
-        /// This hook records ILBO0011 with a "PreProcess1()" label, while the other PreProcess2
-        /// hooks use ILBO0012.
+        /// This hook records ILBO0012 with a "PreProcess2()" label, like the other PreProcess2
+        /// hooks.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
@@ -864,7 +864,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                FillMessageObject("wcvwwcattskillinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattskillinq : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -909,8 +909,8 @@ namespace ScreenHandlers
         }
 
         /// <summary>
-        /// This hook records ILBO0011 with a "PreProcess1()" label, while the other PreProcess3
-        /// hooks use ILBO0013.
+        /// This hook records ILBO0013 with a "PreProcess3()" label, like the other PreProcess3
+        /// hooks.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
@@ -920,7 +920,7 @@ namespace ScreenHandlers
             }
             catch (Exception exx)
             {
-                FillMessageObject("wcvwwcattskillinq : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("wcvwwcattskillinq : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -923,9 +923,7 @@ namespace ScreenHandlers
             }
             catch (Exception exc)
             {
-                // This stage reports under PreProcess1 and ILBO0011, not PreProcess2 and ILBO0012,
-                // so its messages carry the same label and number as PreProcess1 failures.
-                this.FillMessageObject("UiPrfIlboCallout : PreProcess1()", "ILBO0011", exc.Message);
+                this.FillMessageObject("UiPrfIlboCallout : PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -985,9 +983,7 @@ namespace ScreenHandlers
             }
             catch (Exception exc)
             {
-                // This stage also reports under PreProcess1 and ILBO0011, not PreProcess3 and
-                // ILBO0013.
-                this.FillMessageObject("UiPrfIlboCallout : PreProcess1()", "ILBO0011", exc.Message);
+                this.FillMessageObject("UiPrfIlboCallout : PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
