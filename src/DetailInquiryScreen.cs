@@ -134,7 +134,7 @@ namespace ScreenHandlers
             {
                 // One means a single instance. Callers that loop over instances will visit exactly
                 // one.
-                return (long)1;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -564,7 +564,7 @@ namespace ScreenHandlers
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -581,7 +581,7 @@ namespace ScreenHandlers
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -598,7 +598,7 @@ namespace ScreenHandlers
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
