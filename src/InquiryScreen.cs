@@ -14,8 +14,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -31,8 +30,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
                 
             }
             catch (Exception ex)
@@ -79,8 +77,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return objVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -98,8 +95,7 @@ namespace ScreenHandlers
             try
             {
                 // true lets the task continue.
-                bool bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -114,8 +110,7 @@ namespace ScreenHandlers
             try
             {
                 // 1 is the default instance count for any link and data item.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -132,8 +127,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -146,8 +140,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -160,8 +153,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -211,8 +203,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -244,8 +235,7 @@ namespace ScreenHandlers
                 // This interface-level getter returns true for every context name, while
                 // GetContextValue_Start, _End and _ErrHdlr return null; code that reads both paths
                 // will see different defaults.
-                object objContextValue = true;
-                return objContextValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -445,8 +435,7 @@ namespace ScreenHandlers
             // A null control is returned at every GetControl stage.
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -459,8 +448,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -473,8 +461,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl objControl = null;
-                return objControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -489,8 +476,7 @@ namespace ScreenHandlers
             // An empty string is the default data item value at every GetDataItem stage.
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -503,8 +489,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -517,8 +502,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -534,8 +518,7 @@ namespace ScreenHandlers
             {
                 // Each GetDataItemInstances stage returns 1, the same as the interface-level
                 // method.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -549,8 +532,7 @@ namespace ScreenHandlers
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -563,8 +545,7 @@ namespace ScreenHandlers
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -617,8 +598,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IGlobalVariable objVariable = null;
-                return objVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -636,9 +616,8 @@ namespace ScreenHandlers
            sTargetURL = "";
             try
             {
-                bool bResult = true;
                
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -655,9 +634,8 @@ namespace ScreenHandlers
             sTargetURL = "";
             try
             {
-                bool bResult = true;
 
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -673,9 +651,8 @@ namespace ScreenHandlers
             sTargetURL = "";
             try
             {
-                bool bResult = true;
 
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -692,9 +669,8 @@ namespace ScreenHandlers
             sTargetURL = "";
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -708,11 +684,10 @@ namespace ScreenHandlers
            sTargetURL = "";
             try
             {
-                bool bResult = true;
                 
                 
 
-                return bResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -731,9 +706,8 @@ namespace ScreenHandlers
             sTargetURL = "";
             try
             {
-                bool bResult = true;
                 
-                return bResult;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -804,8 +778,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -818,8 +791,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -832,8 +804,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -847,8 +818,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -861,8 +831,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -875,8 +844,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -889,8 +857,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -904,8 +871,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -918,8 +884,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -932,8 +897,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -946,8 +910,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex1)
             {
@@ -962,8 +925,7 @@ namespace ScreenHandlers
             try
             {
                 // null is the default for every context name at this stage.
-                object objContextValue = null;
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -976,9 +938,8 @@ namespace ScreenHandlers
         {
             try
             {
-                object objContextValue = null;
 
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -991,9 +952,8 @@ namespace ScreenHandlers
         {
             try
             {
-                object objContextValue = null;
 
-                return objContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1126,8 +1086,7 @@ namespace ScreenHandlers
             try
             {
                 // An empty string is returned as the display URL for every tab.
-                string strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1140,8 +1099,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1154,8 +1112,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception ex1)
             {
@@ -1171,8 +1128,7 @@ namespace ScreenHandlers
             // it is passed by ref.
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1185,8 +1141,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1202,8 +1157,7 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bValue = true;
-                return bValue;
+                return true;
             }
             catch (Exception ex1)
             {

@@ -20,11 +20,10 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl oControl = null;
 
                 
                 // Returning null means this hook supplies no control for any ID.
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -43,9 +42,8 @@ namespace ScreenHandlers
             try
             {
                 // An empty string is the default value for every link, data item and instance.
-                string sDataValue = "";
                 
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -89,10 +87,9 @@ namespace ScreenHandlers
             {
                 // A null variable is returned for every name; this hook supplies no global
                 // variable.
-                IGlobalVariable oGlobalVariable = null;
 
                 
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -107,11 +104,10 @@ namespace ScreenHandlers
             sTargetURL = "";
             try
             {
-                // true is the default result of a task; the value is returned unchanged.
-                bool bReturnValue = true;
+                // true is the default result of a task.
 
               
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -125,9 +121,8 @@ namespace ScreenHandlers
             {
                 // Defaults to one instance for every data item, never zero, so a caller that loops
                 // over instances still visits instance 1.
-                long nCount = 1;
                 
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -139,10 +134,9 @@ namespace ScreenHandlers
         {
             try
             {
-                // The PreProcess hooks return true unless changed; the value is passed back as is.
-                bool bReturnValue = true;
+                // The PreProcess hooks return true.
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -154,9 +148,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -168,10 +161,9 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
            
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -219,9 +211,8 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDisplayURL = "";
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -455,8 +446,7 @@ namespace ScreenHandlers
             {
                 // A null control is returned; none of the three GetControl_* hooks supplies a
                 // control.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -468,8 +458,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -484,8 +473,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -501,8 +489,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -514,8 +501,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -527,8 +513,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -543,8 +528,7 @@ namespace ScreenHandlers
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -556,8 +540,7 @@ namespace ScreenHandlers
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -569,8 +552,7 @@ namespace ScreenHandlers
         {
             try
             {
-                long nCount = 1;
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -626,9 +608,8 @@ namespace ScreenHandlers
         {
             try
             {
-                IGlobalVariable oGlobalVariable = null;
                 
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -796,9 +777,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -810,9 +790,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -824,9 +803,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception exm)
             {
@@ -838,9 +816,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -856,9 +833,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -870,9 +846,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -884,9 +859,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception exm)
             {
@@ -898,9 +872,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -915,9 +888,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -929,9 +901,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -943,9 +914,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception exm)
             {
@@ -960,9 +930,8 @@ namespace ScreenHandlers
         {
             try
             {
-                object sContextValue = null;
 
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -974,9 +943,8 @@ namespace ScreenHandlers
         {
             try
             {
-                object sContextValue = null;
 
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -988,9 +956,8 @@ namespace ScreenHandlers
         {
             try
             {
-                object sContextValue = null;
 
-                return sContextValue;
+                return null;
             }
             catch (Exception exm)
             {
@@ -1120,9 +1087,8 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDisplayURL = "";
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1134,9 +1100,8 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDisplayURL = "";
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1148,9 +1113,8 @@ namespace ScreenHandlers
         {
             try
             {
-                string sDisplayURL = "";
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exm)
             {
@@ -1166,9 +1130,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1180,9 +1143,8 @@ namespace ScreenHandlers
         {
             try
             {
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1198,9 +1160,8 @@ namespace ScreenHandlers
             try
             {
                 // The default result is true, and the exception argument plays no part in it.
-                bool bReturnValue = true;
 
-                return bReturnValue;
+                return true;
             }
             catch (Exception exm)
             {

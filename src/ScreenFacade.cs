@@ -26,8 +26,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				IControl oControl=null;
-				return oControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -442,8 +441,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -456,8 +454,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -470,8 +467,7 @@ namespace ScreenHandlers
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
