@@ -1266,7 +1266,7 @@ namespace ScreenHandlers
 				// This needs a live HttpContext with session state; outside a request, Current is
 				// null and the swallowed exception means nothing gets recorded.
 				ISessionManager ISManager = (ISessionManager) System.Web.HttpContext.Current.Session[ "SessionManager" ];
-				IMessage IMsgObject = (IMessage)ISManager.GetMessageObject();
+				IMessage IMsgObject = ISManager.GetMessageObject();
 
 				// The error number goes first, then the text, then the method label. The label
 				// lets the same error number point back to the hook that raised it. The literal
