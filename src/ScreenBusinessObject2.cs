@@ -1191,9 +1191,9 @@ namespace ScreenHandlers
                 // The cast requires whatever is stored under "SessionManager" to implement
                 // ISessionManager. Otherwise an InvalidCastException is raised, which the empty
                 // catch below absorbs.
-                ISessionManager s = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage m = s.GetMessageObject();
-                m.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

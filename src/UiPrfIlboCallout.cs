@@ -1307,8 +1307,8 @@ namespace ScreenHandlers
                 // "SessionManager" key; this needs a live HttpContext with session state, and any
                 // failure here or in the next two lines is swallowed by the empty catch below, so
                 // logging never throws on top of the error being reported.
-                ISessionManager m_objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage objMessage = m_objSessionManager.GetMessageObject();
+                ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage objMessage = objSessionManager.GetMessageObject();
                 // Queues the error under the given number with the calling method's text as its
                 // source; the fourth argument is always empty and the fifth is always "5" for
                 // every message this class records.
